@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class CharacterController2D : MonoBehaviour
+{
+    public ControllerParameters2D Parameters = new ControllerParameters2D();
+}

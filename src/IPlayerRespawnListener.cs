@@ -1,0 +1,4 @@
+public interface IPlayerRespawnListener
+{
+    void OnPlayerRespawnInThisCheckPoint(CheckPoint checkpoint, Player player);
+}
